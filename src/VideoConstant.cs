@@ -1,0 +1,7 @@
+namespace ZALRELIN.Utils
+{
+    public static class VideoConstant
+    {
+        public const string SelectItemSkin = "selectItem";
+    }
+}
