@@ -4,7 +4,6 @@ using System.Linq;
 using WUL.MobileDevice;
 using Xunit;
 using ZALRELIN.Device.Data;
-using ZALRELIN.UI.VideoManager;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
