@@ -97,9 +97,8 @@ namespace ZALRELIN.UI.VideoManager
         {
             this.Items.Insert(0, item);
             int i = 0;
-            foreach (object listItem in this.Items)
+            foreach (VideoLvItem videoItem in this.Items)
             {
-                VideoLvItem videoItem = (VideoLvItem)listItem;
                 if (i % 2 == 0)
                 {
                     videoItem.BackgroundSkin = VideoConstant.SelectItemSkin;
