@@ -48,11 +48,11 @@ namespace ZALRELIN.UI.VideoManager
         {
             if (thumbnails != null)
             {
-                foreach (Thumbnail tumbnail in thumbnails)
+                foreach (Thumbnail thumbnail in thumbnails)
                 {
-                    if (tumbnail.Id == item.Id)
+                    if (thumbnail.Id == item.Id)
                     {
-                        item.Img = tumbnail.Img;
+                        item.Img = thumbnail.Img;
                     }
                 }
             }
