@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using ZALRELIN.Device.Data;
-using ZALRELIN.UI.VideoManager;
 using ZALRELIN.Utils;
 using WUL.Ctrls;
 using WUL.MobileDevice;
