@@ -9,7 +9,7 @@ namespace ZALRELIN.UI.VideoManager
         public VideoMessageBox()
         {
             InitializeComponent();
-            this.lblInfo.Font = new System.Drawing.Font("Thoma", 9F);
+            this.lblInfo.Font = new System.Drawing.Font("Tahoma", 9F);
         }
 
         public string MessageInfo
